@@ -1,0 +1,133 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions; //正则表达式 
+using System.Threading;
+using System.Timers;
+
+public class UDPSocket
+{
+    private string ip = "";
+
+    private int port;
+    private Socket clientSocket;
+    private System.Timers.Timer loginTimer;
+    private Boolean stop;
+    private Thread thread;
+
+    private string type;
+    private string name;
+    private string pwd;
+
+    public Queue<string> msgs = new Queue<string>();
+
+    public UDPSocket(string _ip, int _port)
+    {
+        this.port = _port;
+        this.ip = _ip;
+    }
+
+    //连接
+    public void connect(string _type , string _name , string _pwd)
+    {
+        type = _type;
+        name = _name;
+        pwd = _pwd;
+
+        loginTimer = new System.Timers.Timer();
+        loginTimer.AutoReset = true;
+        loginTimer.Interval = 5000;
+        loginTimer.Elapsed += new ElapsedEventHandler(TimedEvent);
+        loginTimer.Start();
+
+        login();
+    }
+
+    //登录
+    public void login()
+    {
+        if (clientSocket != null)
+        {
+            clientSocket.Close();
+            this.clientSocket = null;
+            stop = true;
+            thread = null;
+        }
+
+        IPEndPoint ip = new IPEndPoint(IPAddress.Parse(this.ip), 6100);
+        clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+        stop = false;
+        byte[] bytes = new byte[1024];
+
+        //发送信息
+        string str = "LOGA:" + type + ":" + name + ":" + Func.MD5Hashing(pwd);
+        bytes = Encoding.ASCII.GetBytes(str);
+        clientSocket.SendTo(bytes, bytes.Length, SocketFlags.None, ip);
+        createReceiveThread();
+    }
+
+    private void TimedEvent(System.Object source, ElapsedEventArgs e)
+    {
+        login();
+    }
+
+
+    private void createReceiveThread()
+    {
+        this.thread = new Thread(new ThreadStart(ReceiveSorket));
+        this.thread.IsBackground = true;
+        this.thread.Start();
+    }
+
+    private void ReceiveSorket()
+    {
+        while (!stop)
+        {
+            byte[] buff = new byte[1024];
+            int length = clientSocket.Receive(buff);
+
+            if (length <= 0)
+            {
+                Closed();
+            }
+            else
+            {
+                Closed();
+
+                string m = Encoding.ASCII.GetString(buff, 0, length);
+                msgs.Enqueue(m);
+            }
+        }
+    }
+
+    public void Update()
+    {
+        //用于主线程获取
+        while(msgs.Count > 0)
+        {
+            string m = msgs.Dequeue();
+       
+             com.nz.EventManager.Instance.Raise(new ServerEventArgs(3, m, "收到信息"));
+        }
+    }
+
+    public void Closed()
+    {
+        if (loginTimer != null)
+        {
+            this.loginTimer.Elapsed -= new ElapsedEventHandler(this.TimedEvent);
+            this.loginTimer.Stop();
+            this.loginTimer = null;
+        }
+
+        stop = true;
+        if (this.clientSocket != null)
+        {
+            this.clientSocket.Close();
+        }
+        this.clientSocket = null;
+    }
+}
