@@ -278,7 +278,7 @@ namespace com.obsarix
 						List<ItemInfo> list2 = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Passing null makes the nested Read create a fresh item for every entry.
-						ItemInfo value = Read(null, source);
+						ItemInfo value = Read((ItemInfo)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list2.Add(value);
 					}
@@ -408,7 +408,7 @@ namespace com.obsarix
 					{
 						List<LevelInfo> list2 = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-						LevelInfo value = Read(null, source);
+						LevelInfo value = Read((LevelInfo)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list2.Add(value);
 					}
@@ -535,7 +535,7 @@ namespace com.obsarix
 					{
 						List<ServerInfo> list2 = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-						ServerInfo value = Read(null, source);
+						ServerInfo value = Read((ServerInfo)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list2.Add(value);
 					}
@@ -643,7 +643,7 @@ namespace com.obsarix
 					{
 						List<ShopItemInfo> list2 = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-						ShopItemInfo value = Read(null, source);
+						ShopItemInfo value = Read((ShopItemInfo)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list2.Add(value);
 					}

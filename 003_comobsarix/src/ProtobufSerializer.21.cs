@@ -28,7 +28,7 @@ namespace com.obsarix
         /// alphabetical order of type name. Inserting a type shifts every later key, so this switch
         /// and knownTypes must change together.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
         {
             switch (key)
             {
@@ -264,8 +264,8 @@ namespace com.obsarix
             // the fields of UserValueInfo itself and writes no subtype marker. The instance must
             // not be null, because GetType is called on it.
             if (instance.GetType() != typeof(global::com.obsarix.proto.UserValueInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obsarix.proto.UserValueInfo), instance.GetType());
-            { int val = instance.type; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
-            { int val = instance.value; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+            { int val = instance.type; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+            { int val = instance.value; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
             // Extension data is written after the known fields. It holds the unknown fields
             // captured when this instance was read, so they go back out unchanged.
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -310,7 +310,7 @@ namespace com.obsarix
             // The exact-type rule is the same as for UserValueInfo: a subclass throws instead of
             // being written as its base type.
             if (instance.GetType() != typeof(global::com.obsarix.proto.UserValueMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obsarix.proto.UserValueMsg), instance.GetType());
-            { int val = instance.uid; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+            { int val = instance.uid; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
             // Each element is written as a field-2 header with wire type String
             // (length-delimited), which is header byte 0x12. StartSubItem and EndSubItem wrap the
             // element's Write so that its length prefix matches the bytes actually written.
@@ -361,7 +361,7 @@ namespace com.obsarix
                             // next header has the same field number, so a run of consecutive
                             // field-2 entries is read in one pass; any other field hands control
                             // back to the outer switch.
-                            do { System.Collections.Generic.List<global::com.obsarix.proto.UserValueInfo> obj = list; ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(dest); global::com.obsarix.proto.UserValueInfo val = Read(null, dest); ProtoBuf.ProtoReader.EndSubItem(token, dest); obj.Add(val); } while (dest.TryReadFieldHeader(listNum));
+                            do { System.Collections.Generic.List<global::com.obsarix.proto.UserValueInfo> obj = list; ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(dest); global::com.obsarix.proto.UserValueInfo val = Read((global::com.obsarix.proto.UserValueInfo)null, dest); ProtoBuf.ProtoReader.EndSubItem(token, dest); obj.Add(val); } while (dest.TryReadFieldHeader(listNum));
                         }
                         break;
                     default:

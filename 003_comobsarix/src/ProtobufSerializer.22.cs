@@ -11,7 +11,7 @@ namespace com.obsarix
     /// given instance. Any other key returns null, so callers must treat null as "type not known to
     /// this model", not as an empty message.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
       // Each key is fixed to exactly one type. Inserting, removing or reordering a case shifts
       // every key after it and makes stored or sent data decode as the wrong type. New types

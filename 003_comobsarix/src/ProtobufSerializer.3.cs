@@ -19,7 +19,7 @@ namespace com.obsarix
             int errNo = item.ErrNO;
             // A tag is (field number << 3) | wire type. Field 1 with Varint gives (1 << 3) | 0 =
             // 8, which is one byte.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // WriteInt32 sign-extends negatives to 64 bits, so ErrNO = -1 costs 10 bytes after the
             // tag, while small positive codes cost 1 byte.
             ProtoWriter.WriteInt32(errNo, writer);
@@ -28,12 +28,12 @@ namespace com.obsarix
             // as it was: the constructor default for a fresh object, or the old value when an
             // existing instance is being merged into.
             if (systime != 0L) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(systime, writer);
             }
             long rid = item.rid;
             if (rid != 0L) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(rid, writer);
             }
             string username = item.username;
@@ -50,59 +50,59 @@ namespace com.obsarix
             }
             int arm = item.arm;
             if (arm != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(arm, writer);
             }
             int sex = item.sex;
             if (sex != 0) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(sex, writer);
             }
             int unlock1 = item.unlock1;
             if (unlock1 != 0) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(unlock1, writer);
             }
             int unlock2 = item.unlock2;
             if (unlock2 != 0) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(unlock2, writer);
             }
             int unlock3 = item.unlock3;
             if (unlock3 != 0) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(unlock3, writer);
             }
             int unlock4 = item.unlock4;
             if (unlock4 != 0) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(unlock4, writer);
             }
             int unlock5 = item.unlock5;
             if (unlock5 != 0) {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(unlock5, writer);
             }
             int unlock6 = item.unlock6;
             if (unlock6 != 0) {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(unlock6, writer);
             }
             // The _et values are 64-bit and written with WriteInt64. Field 13 still fits a
             // one-byte tag: (13 << 3) | 0 = 104.
             long unlock2Et = item.unlock2_et;
             if (unlock2Et != 0L) {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(unlock2Et, writer);
             }
             long unlock3Et = item.unlock3_et;
             if (unlock3Et != 0L) {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(unlock3Et, writer);
             }
             long unlock4Et = item.unlock4_et;
             if (unlock4Et != 0L) {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(unlock4Et, writer);
             }
             long unlock5Et = item.unlock5_et;
@@ -110,12 +110,12 @@ namespace com.obsarix
                 // From field 16 on, the tag needs two bytes: (16 << 3) | 0 = 128, which no longer
                 // fits in 7 bits. Renumbering a frequently set field below 16 would save one byte
                 // per message, but it would break every existing reader.
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(unlock5Et, writer);
             }
             long unlock6Et = item.unlock6_et;
             if (unlock6Et != 0L) {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(unlock6Et, writer);
             }
             // Currency values are longs on the wire and must stay ReadInt64 on the reading side.
@@ -123,32 +123,32 @@ namespace com.obsarix
             // int.MaxValue.
             long money = item.money;
             if (money != 0L) {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(money, writer);
             }
             long gem = item.gem;
             if (gem != 0L) {
-                ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(gem, writer);
             }
             int tid = item.tid;
             if (tid != 0) {
-                ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(tid, writer);
             }
             int teach = item.teach;
             if (teach != 0) {
-                ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(teach, writer);
             }
             int level = item.level;
             if (level != 0) {
-                ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(level, writer);
             }
             int piao = item.piao;
             if (piao != 0) {
-                ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(piao, writer);
             }
             string gonggao = item.gonggao;
@@ -185,12 +185,12 @@ namespace com.obsarix
             }
             int winners = item.winners;
             if (winners != 0) {
-                ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(winners, writer);
             }
             int totalwinners = item.totalwinners;
             if (totalwinners != 0) {
-                ProtoWriter.WriteFieldHeader(29, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(totalwinners, writer);
             }
             string downhttp = item.downhttp;
@@ -666,7 +666,7 @@ namespace com.obsarix
             int arm = item.arm;
             // arm is always written, even when zero, so a purchase request always carries field 1.
             // That is a single byte, 8, followed by the varint.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(arm, writer);
             // This writes back any unknown fields kept from an earlier read of this request.
             ProtoWriter.AppendExtensionData(item, writer);
@@ -709,7 +709,7 @@ namespace com.obsarix
             int errno = item.errno;
             // errno is always written, even when zero, so a reply is never empty on the wire. A
             // zero errno encodes as the two bytes 8 and 0.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(errno, writer);
             ProtoWriter.AppendExtensionData(item, writer);
         }

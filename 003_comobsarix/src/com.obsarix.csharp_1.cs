@@ -10,26 +10,26 @@ namespace com.obsarix {
 			// Fields 1 to 3 are always written, even when zero, so the peer always receives them.
 			// Each tag is one byte, (field << 3) | 0, for example 0x08 for field 1. A nodeId of
 			// 300 then follows as the two bytes 0xAC 0x02.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// WriteInt32 sign-extends a negative value to 64 bits, so -1 takes ten bytes on the
 			// wire while 0 to 127 take one.
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			num = (obj.nodeType);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			num = (obj.childType);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			num = (obj.life);
 			// life and hidedaoju are left out when zero. A reader cannot tell zero from absent, so
 			// it keeps whatever value the new object started with.
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.hidedaoju);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			// Fields that were captured as unknown on read are written back after the mapped ones.
@@ -107,7 +107,7 @@ namespace com.obsarix {
 			int num;
 			num = (obj.flag);
 			// flag is written even when 0, so the peer always sees an explicit value.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -134,7 +134,7 @@ namespace com.obsarix {
 			num = (obj.rid);
 			// rid is written as a 64-bit varint. Values under 128 take one byte after the tag, and
 			// a negative rid takes the full ten. Both sides must treat field 1 as int64.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -162,7 +162,7 @@ namespace com.obsarix {
 			int num;
 			num = (obj.ErrNO);
 			// ErrNO is always written, so a zero code still goes on the wire.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -188,7 +188,7 @@ namespace com.obsarix {
 			int num;
 			num = (obj.tid);
 			// tid is a 32-bit field, unlike the 64-bit rid in the friend messages.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -213,7 +213,7 @@ namespace com.obsarix {
 			if ((object)((object)obj).GetType() != (object)typeof(global::com.obsarix.proto.RemoveTeamResp)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obsarix.proto.RemoveTeamResp), ((object)obj).GetType()); }
 			int num;
 			num = (obj.ErrNO);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// As in RemoveFriendResp, ErrNO is sent even when it is zero.
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -249,13 +249,13 @@ namespace com.obsarix {
 			num = (obj.kill);
 			// kill, del and arm are written even when zero, so a result entry always carries all
 			// three counts.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			num = (obj.del);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			num = (obj.arm);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -301,7 +301,7 @@ namespace com.obsarix {
 			num = (obj.rid);
 			// This uses the same 64-bit encoding as RemoveFriendReq.rid, with the same rule that
 			// both sides must treat field 1 as int64.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -330,78 +330,78 @@ namespace com.obsarix {
 			// ErrNO is the only RoleInfoResp field that is always sent. Every statistic after it
 			// is omitted when zero, so a profile with all counts at zero encodes to just the ErrNO
 			// field plus any extension data.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			num = (obj.rank_of);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.arm);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.ranking);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			Num = (obj.create_time);
 			// create_time and war_time are 64-bit values compared against default(long). A zero
 			// time is never sent, and a reader falls back to its own default for it.
 			if (Num != default(long)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(Num, writer);
 			}
 			Num = (obj.war_time);
 			if (Num != default(long)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(Num, writer);
 			}
 			num = (obj.war_number);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.win_number);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.defeat_number);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.optimal_war);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.good_mode);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.good_soldiers);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.arm1_kill);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.arm1_death);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.arm2_kill);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.arm2_death);
@@ -409,69 +409,69 @@ namespace com.obsarix {
 				// From field 16 upward the tag needs two bytes: 16 << 3 = 128, which encodes as
 				// 0x80 0x01. Field 15 still fits in one byte, 120 = 0x78. Fields 16 to 28 each
 				// cost one extra byte whenever they are sent.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.arm3_kill);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.arm3_death);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.arm4_kill);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.arm4_death);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.arm5_kill);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.arm5_death);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.capture_the_flag);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.blasting);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.supply);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.fight1);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.figth2);
 			if (num != default(int)) {
 				// The peer matches on field number 27, not on the member name, so renaming figth2
 				// does not change the wire format. Changing the number would.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			num = (obj.fight3);
 			if (num != default(int)) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			// Extension data follows all 28 numbered fields. Fields 1 to 28 are written in

@@ -1,0 +1,18 @@
+namespace com.obsarix.proto
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"AdminGetUserItemReq")]
+    public class AdminGetUserItemReq : global::ProtoBuf.IExtensible
+    {
+        private long _rid;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"rid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long rid
+        {
+            get { return _rid; }
+            set { _rid = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

@@ -1,0 +1,26 @@
+namespace com.obsarix.proto
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"DaojuAddBananaRespMsg")]
+    public class DaojuAddBananaRespMsg : global::ProtoBuf.IExtensible
+    {
+        private int _uid;
+        private int _pos;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int uid
+        {
+            get { return _uid; }
+            set { _uid = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int pos
+        {
+            get { return _pos; }
+            set { _pos = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

@@ -1,0 +1,36 @@
+namespace com.obsarix.proto
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"DaojuUseBianxingRespMsg")]
+    public class DaojuUseBianxingRespMsg : global::ProtoBuf.IExtensible
+    {
+        private int _ErrNO;
+        private int _uid;
+        private long _endTime;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"ErrNO", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int ErrNO
+        {
+            get { return _ErrNO; }
+            set { _ErrNO = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int uid
+        {
+            get { return _uid; }
+            set { _uid = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long endTime
+        {
+            get { return _endTime; }
+            set { _endTime = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

@@ -1,0 +1,25 @@
+namespace com.obsarix.proto
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GetTeamUserResp")]
+    public class GetTeamUserResp : global::ProtoBuf.IExtensible
+    {
+        private readonly global::System.Collections.Generic.List<TeamUser> _users = new global::System.Collections.Generic.List<TeamUser>();
+        private int _totalNum;
+        [global::ProtoBuf.ProtoMember(1, Name = @"users", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<TeamUser> users
+        {
+            get { return _users; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"totalNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int totalNum
+        {
+            get { return _totalNum; }
+            set { _totalNum = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

@@ -1,0 +1,34 @@
+namespace com.obsarix.proto
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"SetQiRespMsg")]
+    public class SetQiRespMsg : global::ProtoBuf.IExtensible
+    {
+        private int _uid;
+        private int _pos;
+        private int _type;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int uid
+        {
+            get { return _uid; }
+            set { _uid = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int pos
+        {
+            get { return _pos; }
+            set { _pos = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
