@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using com.obsarix;
@@ -10,8 +9,6 @@ using Xunit;
 
 public class MessageTests
 {
-    static readonly ProtobufSerializer serializer = new ProtobufSerializer();
-
     public static IEnumerable<object[]> KnownTypes()
     {
         var known = (Dictionary<Type, int>)typeof(ProtobufSerializer)
@@ -20,21 +17,10 @@ public class MessageTests
         return known.Keys.OrderBy(t => t.Name).Select(t => new object[] { t.Name });
     }
 
+    // The way MainServer and GameServer call the serializer.
     static byte[] Write(object message)
     {
-        using (var stream = new MemoryStream())
-        {
-            serializer.Serialize(stream, message);
-            return stream.ToArray();
-        }
-    }
-
-    static object Read(byte[] bytes, Type type)
-    {
-        using (var stream = new MemoryStream(bytes))
-        {
-            return serializer.Deserialize(stream, null, type);
-        }
+        return ProtobufUtility.GetByteFromProtoBuf(message);
     }
 
     // Every member gets its own value, so a field read back into another member shows.
@@ -81,7 +67,7 @@ public class MessageTests
         Type type = typeof(ItemInfo).Assembly.GetType("com.obsarix.proto." + name);
         int seed = 0;
         object message = Fill(type, ref seed, 0);
-        AssertSame(message, Read(Write(message), type), name);
+        AssertSame(message, ProtobufUtility.DeserializeProtobuf(Write(message), type), name);
     }
 
     [Fact]
@@ -90,7 +76,7 @@ public class MessageTests
         byte[] known = Write(new AddFriendReq { fid = 5 });
         // field 15, varint 7, which AddFriendReq does not map
         byte[] withUnknown = known.Concat(new byte[] { 0x78, 0x07 }).ToArray();
-        var read = (AddFriendReq)Read(withUnknown, typeof(AddFriendReq));
+        var read = ProtobufUtility.DeserializeProtobuf<AddFriendReq>(withUnknown);
         Assert.Equal(5, read.fid);
         Assert.Equal(withUnknown, Write(read));
     }

@@ -5,9 +5,7 @@ using Sfs2X.Util;
 using Sfs2X.Core;
 using Sfs2X.Entities;
 using Sfs2X.Entities.Data;
-using Sfs2X.Entities.Variables;
 using Sfs2X.Requests;
-using Sfs2X.Logging;
 using com.obsarix.proto;
 using ProtoBuf;
 
