@@ -2,14 +2,11 @@
 // from the calls in 001_nz and the stand-in server; its wire format is its own.
 namespace Sfs2X.Entities
 {
+    /// <summary>
+    /// A room the client knows by name; its callers only look it up.
+    /// </summary>
     public class Room
     {
-        public string Name { get; private set; }
-
-        public Room(string name)
-        {
-            Name = name;
-        }
     }
 }
 

@@ -21,7 +21,6 @@ namespace Sfs2X.Entities.Data
         int GetInt(string key);
         bool GetBool(string key);
         ISFSObject GetSFSObject(string key);
-        bool ContainsKey(string key);
         IEnumerable<string> GetKeys();
     }
 
@@ -48,7 +47,6 @@ namespace Sfs2X.Entities.Data
         public int GetInt(string key) { return (int)Get(key); }
         public bool GetBool(string key) { return (bool)Get(key); }
         public ISFSObject GetSFSObject(string key) { return (ISFSObject)Get(key); }
-        public bool ContainsKey(string key) { return values.ContainsKey(key); }
         public IEnumerable<string> GetKeys() { return values.Keys; }
 
         object Get(string key)

@@ -153,7 +153,7 @@ namespace Sfs2X
                     rooms.Clear();
                     foreach (string name in message.GetSFSObject("rooms").GetKeys())
                     {
-                        rooms[name] = new Room(name);
+                        rooms[name] = new Room();
                     }
                     Enqueue(SFSEvent.LOGIN, "data", message.GetSFSObject("data"));
                     break;
