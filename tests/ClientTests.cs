@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using com.nz;
 using com.nz.sfs;
 using Xunit;
@@ -19,6 +22,23 @@ public class ClientTests
         GServerEventArgs g = Pump.Until<GServerEventArgs>(game.Update, e => true);
         Assert.Equal(GEvent.CONNECTERROR, g.cmd);
         Assert.Equal(false, g.data);
+    }
+
+    [Fact]
+    public void SignInUnansweredIsSentAgainToItsPort()
+    {
+        using var receiver = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+        receiver.Client.ReceiveTimeout = 10000;
+        var udp = new UDPSocket("127.0.0.1", ((IPEndPoint)receiver.Client.LocalEndPoint).Port);
+        udp.connect("0", "again", "secret");
+        var from = new IPEndPoint(IPAddress.Any, 0);
+        byte[] first = receiver.Receive(ref from);
+        // left unanswered: after 5 s the same sign-in comes again, from a new socket
+        byte[] second = receiver.Receive(ref from);
+        Assert.Equal(first, second);
+        byte[] reply = Encoding.ASCII.GetBytes("LOGA:again:token");
+        receiver.Send(reply, reply.Length, from);
+        Assert.Equal("LOGA:again:token", Pump.Until<ServerEventArgs>(udp.Update, e => e.cmd == 3).data);
     }
 
     [Fact]

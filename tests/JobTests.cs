@@ -47,6 +47,7 @@ public class JobTests : IClassFixture<StandIn>
         var stranger = new MainServer(Setting.IP_M, Setting.PORT_M);
         stranger.Start();
         Pump.Until<MServerEventArgs>(stranger.Update, e => e.cmd == 3);
+        Token("nobody");
         stranger.login("nobody", "made-up");
         Assert.Equal("login refused", Pump.Until<MServerEventArgs>(stranger.Update, e => e.cmd == 2).data);
         Assert.False(stranger.isLogin);
@@ -158,6 +159,7 @@ public class JobTests : IClassFixture<StandIn>
     [Fact]
     public void RankAndLevels()
     {
+        standIn.Login("below climber");
         MainServer main = standIn.Login("climber");
         main.addLevel(1, 50);
         main.addLevel(1, 30);
@@ -269,10 +271,33 @@ public class JobTests : IClassFixture<StandIn>
         Assert.Equal((BGMsgType.DELBOMB, 15), (killBomb.type, killBomb.delBombData.pos));
         MsgInfo killUser = Next(game.killUser);
         Assert.Equal((BGMsgType.DELPLAYER, uid), (killUser.type, killUser.userDelData.uid));
-        MsgInfo use = Next(() => game.useZhuanTou(16, 678));
-        Assert.Equal((BGMsgType.USEZHUANGTOU, 16, 678L), (use.type, use.useZhuanTou.pos, use.useZhuanTou.time));
-        MsgInfo bag = Next(() => game.useSupplyBag(17));
-        Assert.Equal((BGMsgType.SUCCESSDAOJU, 17), (bag.type, bag.successDaojuData.index));
+    }
+
+    [Fact]
+    public void ItemUseComesBackAsItsGameMessage()
+    {
+        GameServer game = standIn.Match("item user");
+        game.getGameInfo();
+        int uid = ((GameInfo)Pump.Until<GServerEventArgs>(game.Update, e => e.cmd == GEvent.GAMEBASEINFO).data).uid;
+        var uses = new (System.Action use, int type, System.Func<MsgInfo, (long, long)> values, (long, long) sent)[]
+        {
+            (() => game.useZhuanTou(21, 601), BGMsgType.USEZHUANGTOU, m => (m.useZhuanTou.pos, m.useZhuanTou.time), (21, 601)),
+            (() => game.useBaohu(602), BGMsgType.USEBAOHU, m => (m.useBaohu.uid, m.useBaohu.time), (uid, 602)),
+            (() => game.useLuZhuang(23, 603), BGMsgType.USELUZHUANG, m => (m.useLuZhuang.pos, m.useLuZhuang.time), (23, 603)),
+            (() => game.useChaiDan(24, 604), BGMsgType.USECHAIDAN, m => (m.usechaiDan.pos, m.usechaiDan.time), (24, 604)),
+            (() => game.useBanana(25, 605), BGMsgType.USEBANANA, m => (m.useBanana.pos, m.useBanana.time), (25, 605)),
+            (() => game.useWatermelon(26, 606), BGMsgType.USEWATERMELON, m => (m.useWatermelon.pos, m.useWatermelon.time), (26, 606)),
+            (() => game.useBianxing(27), BGMsgType.USEBIANXING, m => (m.useBianxing.uid, 0), (27, 0)),
+            (() => game.useYinBaoQi(28, 608), BGMsgType.USEYINBAOQI, m => (m.useYinBaoQi.pos, m.useYinBaoQi.time), (28, 608)),
+            (() => game.useTanTiaoXie(29, 609), BGMsgType.USETANTIAOXIE, m => (m.useTanTiaoXie.pos, m.useTanTiaoXie.time), (29, 609)),
+            (() => game.useSupplyBag(30), BGMsgType.SUCCESSDAOJU, m => (m.successDaojuData.index, m.successDaojuData.uid), (30, uid)),
+        };
+        foreach (var u in uses)
+        {
+            u.use();
+            MsgInfo msg = (MsgInfo)Pump.Until<GServerEventArgs>(game.Update, e => e.cmd == GEvent.GMSG).data;
+            Assert.Equal((u.type, u.sent), (msg.type, u.values(msg)));
+        }
     }
 
     [Fact]
@@ -293,23 +318,35 @@ public class JobTests : IClassFixture<StandIn>
     }
 
     [Fact]
-    public void AfterQuitNoEventAndNoHeartbeat()
+    public void HeartbeatUntilQuitThenNoEventAndNoHeartbeat()
     {
         GameServer game = standIn.Match("leaving");
         MainServer main = standIn.Login("leaving too");
+        // each run of frames is longer than the main server's 5 s heartbeat
+        void Frames()
+        {
+            for (int i = 0; i < 110; i++)
+            {
+                game.Update();
+                main.Update();
+                Thread.Sleep(50);
+            }
+        }
+        Frames();
+        int heartbeats = standIn.server.Heartbeats("leaving too");
+        Assert.True(heartbeats > 0);
+
         game.quit();
         main.quit();
-        int heartbeats = standIn.server.Heartbeats("leaving too");
-        var seen = new List<GServerEventArgs>();
-        System.Action<GServerEventArgs> listener = seen.Add;
-        EventManager.Instance.AddListener(listener);
-        // longer than the main server's 5 s heartbeat
-        for (int i = 0; i < 110; i++)
-        {
-            game.Update();
-            Thread.Sleep(50);
-        }
-        EventManager.Instance.RemoveListener(listener);
+        heartbeats = standIn.server.Heartbeats("leaving too");
+        var seen = new List<EventArgs>();
+        System.Action<GServerEventArgs> gameListener = seen.Add;
+        System.Action<MServerEventArgs> mainListener = seen.Add;
+        EventManager.Instance.AddListener(gameListener);
+        EventManager.Instance.AddListener(mainListener);
+        Frames();
+        EventManager.Instance.RemoveListener(gameListener);
+        EventManager.Instance.RemoveListener(mainListener);
         Assert.Empty(seen);
         Assert.Equal(heartbeats, standIn.server.Heartbeats("leaving too"));
     }

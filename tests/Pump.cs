@@ -48,4 +48,15 @@ static class Pump
         listener.Stop();
         return port;
     }
+
+    /// <summary>
+    /// A loopback UDP port where nothing listens.
+    /// </summary>
+    public static int FreeUdpPort()
+    {
+        using (var udp = new System.Net.Sockets.UdpClient(new System.Net.IPEndPoint(System.Net.IPAddress.Loopback, 0)))
+        {
+            return ((System.Net.IPEndPoint)udp.Client.LocalEndPoint).Port;
+        }
+    }
 }

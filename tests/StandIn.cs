@@ -12,13 +12,15 @@ public class StandIn : IDisposable
 {
     public readonly StandInServer server;
     readonly List<Action> quits = new List<Action>();
+    static int signInPort;
 
     public StandIn()
     {
         Setting.IP_M = Setting.IP_G = "127.0.0.1";
         Setting.PORT_M = Pump.FreePort();
         Setting.PORT_G = Pump.FreePort();
-        server = new StandInServer("127.0.0.1", Setting.PORT_M, Setting.PORT_G);
+        signInPort = Pump.FreeUdpPort();
+        server = new StandInServer("127.0.0.1", Setting.PORT_M, Setting.PORT_G, signInPort);
         server.Start();
     }
 
@@ -33,7 +35,7 @@ public class StandIn : IDisposable
     /// </summary>
     public static string SignIn(string name)
     {
-        var udp = new UDPSocket(Setting.IP_M, StandInServer.SIGN_IN_PORT);
+        var udp = new UDPSocket(Setting.IP_M, signInPort);
         udp.connect("0", name, "secret");
         return (string)Pump.Until<ServerEventArgs>(udp.Update, e => e.cmd == 3).data;
     }

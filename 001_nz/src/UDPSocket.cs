@@ -57,7 +57,7 @@ public class UDPSocket
             thread = null;
         }
 
-        IPEndPoint ip = new IPEndPoint(IPAddress.Parse(this.ip), 6100);
+        IPEndPoint ip = new IPEndPoint(IPAddress.Parse(this.ip), this.port);
         clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
         stop = false;
         byte[] bytes = new byte[1024];
@@ -87,7 +87,16 @@ public class UDPSocket
         while (!stop)
         {
             byte[] buff = new byte[1024];
-            int length = clientSocket.Receive(buff);
+            int length;
+            try
+            {
+                length = clientSocket.Receive(buff);
+            }
+            catch (Exception e) when (e is SocketException || e is ObjectDisposedException)
+            {
+                //login()重试或Closed()关闭了这个socket, 本接收线程结束
+                return;
+            }
 
             if (length <= 0)
             {

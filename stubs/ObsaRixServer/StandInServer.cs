@@ -23,7 +23,7 @@ namespace ObsaRixServer
         const string ZONE = "ObsaRix", MAIN_ROOM = "mainroom";
 
         readonly string address;
-        readonly int mainPort, gamePort;
+        readonly int mainPort, gamePort, signInPort;
         readonly object state = new object();
         readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
         readonly Dictionary<int, User> users = new Dictionary<int, User>();
@@ -72,11 +72,12 @@ namespace ObsaRixServer
             }
         }
 
-        public StandInServer(string address, int mainPort, int gamePort)
+        public StandInServer(string address, int mainPort, int gamePort, int signInPort = SIGN_IN_PORT)
         {
             this.address = address;
             this.mainPort = mainPort;
             this.gamePort = gamePort;
+            this.signInPort = signInPort;
         }
 
         public void Start()
@@ -84,7 +85,7 @@ namespace ObsaRixServer
             IPAddress ip = IPAddress.Parse(address);
             mainListener = new TcpListener(ip, mainPort);
             gameListener = new TcpListener(ip, gamePort);
-            signIn = new UdpClient(new IPEndPoint(ip, SIGN_IN_PORT));
+            signIn = new UdpClient(new IPEndPoint(ip, signInPort));
             mainListener.Start();
             gameListener.Start();
             Background(() => Accept(mainListener, false));

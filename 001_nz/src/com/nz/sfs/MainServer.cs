@@ -1407,8 +1407,8 @@ namespace com.nz.sfs
 		/// <summary>
 		/// Order matters here. The heartbeat stops first so the timer cannot send on a client being
 		/// torn down. Listeners are removed before Disconnect, so onConnectionLost does not run and
-		/// no type 4 event is raised for a deliberate quit. After this sfs is null, and Start must
-		/// run again before any request or Update call; isInit stays true.
+		/// no type 4 event is raised for a deliberate quit. After this sfs is null and isInit is
+		/// false, so Update does nothing and Start must run again before any request.
 		/// </summary>
 		public void quit()
 		{
@@ -1423,6 +1423,7 @@ namespace com.nz.sfs
 				
 				sfs = null;
 			}
+			isInit = false;
 		}
 
 		/// <summary>
