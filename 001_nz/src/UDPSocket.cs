@@ -107,19 +107,25 @@ public class UDPSocket
                 Closed();
 
                 string m = Encoding.ASCII.GetString(buff, 0, length);
-                msgs.Enqueue(m);
+                lock (msgs)
+                {
+                    msgs.Enqueue(m);
+                }
             }
         }
     }
 
     public void Update()
     {
-        //用于主线程获取
-        while(msgs.Count > 0)
+        //用于主线程获取, 与接收线程共用msgs, 故加锁
+        lock (msgs)
         {
-            string m = msgs.Dequeue();
+            while(msgs.Count > 0)
+            {
+                string m = msgs.Dequeue();
        
-             com.nz.EventManager.Instance.Raise(new ServerEventArgs(3, m, "收到信息"));
+                com.nz.EventManager.Instance.Raise(new ServerEventArgs(3, m, "收到信息"));
+            }
         }
     }
 

@@ -91,11 +91,11 @@ namespace com.nz.sfs
         }
         /// <summary>
         /// Starts a 10 second repeating heartbeat. It is started on each CMD_JOINROOM reply and
-        /// replaces aTimer without stopping the earlier one, so a second join leaves the first
-        /// timer running.
+        /// stops the earlier timer first, so a second join leaves only one timer running.
         /// </summary>
         public void runTime()
         {
+            stopTime();
             // System.Timers.Timer fires on a thread-pool thread, so XinTiao sends from outside the
             // thread that calls Update.
             aTimer = new System.Timers.Timer(10000);
@@ -209,12 +209,12 @@ namespace com.nz.sfs
 
                     EventManager.Instance.Raise<GServerEventArgs>(new GServerEventArgs(GEvent.GUSER, userInfo, "登录功能"));
 
+                    // Set before joinRoom, which clears it again when the room was not found and
+                    // GERROR was raised.
+                    isLogin = true; 
                     // The room must be in the client's room list after login; joinRoom looks it up
                     // by name first.
                     joinRoom(_joinRoom);
-                    // Set after joinRoom has returned, so it is set even when the room was not
-                    // found and GERROR was raised.
-                    isLogin = true; 
                 }
             }
             catch (Exception ex)
@@ -281,8 +281,7 @@ namespace com.nz.sfs
                 byte[] bytes = ba1.Bytes;
                 com.obsarix.proto.GetGameInfoResp retmsg = ProtobufUtility.DeserializeProtobuf<com.obsarix.proto.GetGameInfoResp>(bytes);
                 // Only type 1 fills gameinfo. With any other type, gameinfo keeps its earlier
-                // value, or stays null on the first reply, yet isReady is still set and that value
-                // is raised.
+                // value; while it is still null, isReady is not set and nothing is raised.
                 if (retmsg.type == 1)
                 {
                     GameInfo1Msg msg = retmsg.msg1;
@@ -310,9 +309,12 @@ namespace com.nz.sfs
                 }
                
 
-                // From here on, the move, bomb and item senders actually send.
-                isReady = true;
-                EventManager.Instance.Raise<GServerEventArgs>(new GServerEventArgs(GEvent.GAMEBASEINFO, gameinfo, "游戏初始信息"));
+                if (gameinfo != null)
+                {
+                    // From here on, the move, bomb and item senders actually send.
+                    isReady = true;
+                    EventManager.Instance.Raise<GServerEventArgs>(new GServerEventArgs(GEvent.GAMEBASEINFO, gameinfo, "游戏初始信息"));
+                }
 
             }
             else if (cmd == GS.CMD_MSG)
@@ -850,6 +852,7 @@ namespace com.nz.sfs
             }
             else
             {
+                isLogin = false;
                 EventManager.Instance.Raise<GServerEventArgs>(new GServerEventArgs(GEvent.GERROR, false, "房间不存在"));
             }
         }

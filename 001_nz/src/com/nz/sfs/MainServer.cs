@@ -106,11 +106,13 @@ namespace com.nz.sfs
 
 		/// <summary>
 		/// Starts a heartbeat every 5000 ms (5 s). It is called from the CMD_JOINROOM reply, so no
-		/// heartbeat is sent before the room join is acknowledged. A System.Timers.Timer raises
+		/// heartbeat is sent before the room join is acknowledged. The earlier timer is stopped
+		/// first, so a second join leaves only one running. A System.Timers.Timer raises
 		/// Elapsed on a thread-pool thread, not on the thread that calls Update.
 		/// </summary>
 		public void runTime()
 		{
+			this.stopTime ();
 			this.aTimer = new Timer (5000.0);
 			this.aTimer.Elapsed+= this.XinTiao;
 			this.aTimer.AutoReset = true;
@@ -131,12 +133,12 @@ namespace com.nz.sfs
 		}
 		/// <summary>
 		/// Heartbeat body: an empty SFSObject under CMD_X. It runs on the timer's thread and uses
-		/// whatever sfs currently refers to.
+		/// whatever sfs currently refers to, sending nothing once quit has set it to null.
 		/// </summary>
 		public void XinTiao(object sender,ElapsedEventArgs e)
 		{
 			ISFSObject sendObject = new SFSObject();
-			sfs.Send(new ExtensionRequest(CMD_X, sendObject));
+			sfs?.Send(new ExtensionRequest(CMD_X, sendObject));
 		}
 
 		/// <summary>
@@ -214,10 +216,10 @@ namespace com.nz.sfs
 				{
 					ISFSObject resObj = (SFSObject)evt.Params["data"];
 					EventManager.Instance.Raise (new MServerEventArgs(1, resObj, "登录功能"));
-					// The join is requested before isLogin is set. joinRoom can fail synchronously
-					// with a type 2 event, and isLogin is still set to true afterwards.
-					joinRoom (_defaultRoom);
+					// isLogin is set before the join is requested. joinRoom can fail synchronously
+					// with a type 2 event, and then clears it again.
 					isLogin = true;
+					joinRoom (_defaultRoom);
 				}
 			}
 			catch (Exception e)
@@ -1453,6 +1455,7 @@ namespace com.nz.sfs
 			}
 			else
 			{
+				isLogin = false;
 				EventManager.Instance.Raise (new MServerEventArgs(2 ,false , "房间不存在"));
 			}
 		}
