@@ -1,5 +1,5 @@
 // Stand-in for the SmartFoxServer 2X client API (Sfs2X): a small working replacement written
-// from the calls in 001_nz and the stand-in server; its wire format is its own.
+// from the calls in com.nz and the stand-in server; its wire format is its own.
 using System.Collections;
 using System.IO;
 using Sfs2X.Entities.Data;
