@@ -165,7 +165,7 @@ namespace com.nz.sfs
 			string error = (string)evt.Params["errorMessage"];
 			
 			if (success) {
-				EventManager.Instance.Raise (new MServerEventArgs(3, true, "链接成功"));
+				EventManager.Instance.Raise (new MServerEventArgs(MsgType.CONNECTION, true, "链接成功"));
 			}
 			else {
 				EventManager.Instance.Raise (new MServerEventArgs (4, false, "链接失败"));
@@ -178,7 +178,7 @@ namespace com.nz.sfs
 		private void onConnectionLost (BaseEvent evt)
 		{
 			isLogin = false;
-			EventManager.Instance.Raise (new MServerEventArgs(4 , false, "链接断开"));
+			EventManager.Instance.Raise (new MServerEventArgs(MsgType.CONNECTION_LOST , false, "链接断开"));
 			stopTime();
 		}
 
@@ -215,7 +215,7 @@ namespace com.nz.sfs
 				else
 				{
 					ISFSObject resObj = (SFSObject)evt.Params["data"];
-					EventManager.Instance.Raise (new MServerEventArgs(1, resObj, "登录功能"));
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.LOGIN, resObj, "登录功能"));
 					// isLogin is set before the join is requested. joinRoom can fail synchronously
 					// with a type 2 event, and then clears it again.
 					isLogin = true;
@@ -224,7 +224,7 @@ namespace com.nz.sfs
 			}
 			catch (Exception e)
 			{
-				EventManager.Instance.Raise (new MServerEventArgs(1, 41, "登录功能"));
+				EventManager.Instance.Raise (new MServerEventArgs(MsgType.LOGIN, 41, "登录功能"));
 			}
 		}
 		/// <summary>
@@ -234,7 +234,7 @@ namespace com.nz.sfs
 		private void onLoginError (BaseEvent evt)
 		{
 			isLogin = false;
-			EventManager.Instance.Raise (new MServerEventArgs(2 ,evt.Params["errorMessage"], "登录失败"));
+			EventManager.Instance.Raise (new MServerEventArgs(MsgType.LOGIN_ERROR ,evt.Params["errorMessage"], "登录失败"));
 		}
 
 		/// <summary>
@@ -252,7 +252,7 @@ namespace com.nz.sfs
 		private void onRoomJoinError (BaseEvent evt)
 		{
 			isLogin = false;
-			EventManager.Instance.Raise (new MServerEventArgs(2 ,evt.Params["errorMessage"] , "进入房间失败"));
+			EventManager.Instance.Raise (new MServerEventArgs(MsgType.LOGIN_ERROR ,evt.Params["errorMessage"] , "进入房间失败"));
 		}
 		private void onUserEnterRoom (BaseEvent evt)
 		{
@@ -278,7 +278,7 @@ namespace com.nz.sfs
 			// value is.
 			if(cmd == GS.CMD_JOINROOM)
 			{
-				EventManager.Instance.Raise (new MServerEventArgs(6 ,dataObj.GetInt("ERRNO"), "进入房间成功"));
+				EventManager.Instance.Raise (new MServerEventArgs(MsgType.ROOM_JOIN ,dataObj.GetInt("ERRNO"), "进入房间成功"));
 				runTime();
 				return;
 			}
@@ -290,247 +290,139 @@ namespace com.nz.sfs
 				byte type = dataObj.GetByte("c");
 				ByteArray b = dataObj.GetByteArray("d");
 				byte[] data = b.Bytes;
-				// Not used by the branches below, which all decode through ProtobufUtility. The
-				// MemoryStream blocks are likewise not read from.
-				ProtobufSerializer s = new ProtobufSerializer ();
 
 
 
 				if (type == ProtoType.BASE_INFO) 
 				{
-					BaseInfoResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-
-						m = ProtobufUtility.DeserializeProtobuf<BaseInfoResp>(data);
-						
-					}
+					BaseInfoResp m = ProtobufUtility.DeserializeProtobuf<BaseInfoResp>(data);
 
 					
-					EventManager.Instance.Raise (new MServerEventArgs(32 ,m, "基础信息"));
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.BASE_INFO ,m, "基础信息"));
 					return;
 				}
 
 				if (type == ProtoType.GET_SERVER) 
 				{
-					GetServerResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetServerResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(11 ,m, "服务器信息"));
+					GetServerResp m = ProtobufUtility.DeserializeProtobuf<GetServerResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GET_SERVER ,m, "服务器信息"));
 					return;
 				}
 
 				if (type == ProtoType.GET_DAOJU) 
 				{
-					GetDaojuResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetDaojuResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(12 ,m, "获取道具信息"));
+					GetDaojuResp m = ProtobufUtility.DeserializeProtobuf<GetDaojuResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GET_DAOJU ,m, "获取道具信息"));
 					return;
 				}
 				if (type == ProtoType.SET_DAOJU) 
 				{
-					SetDaojuResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<SetDaojuResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(13 ,m, "设置道具"));
+					SetDaojuResp m = ProtobufUtility.DeserializeProtobuf<SetDaojuResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.SET_DAOJU ,m, "设置道具"));
 					return;
 				}
 				if (type == ProtoType.BUY_DAOJU) 
 				{
-					BuyDaojuResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<BuyDaojuResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(14 ,m, "购买道具"));
+					BuyDaojuResp m = ProtobufUtility.DeserializeProtobuf<BuyDaojuResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.BUY_DAOJU ,m, "购买道具"));
 					return;
 				}
 				if (type == ProtoType.GET_ROLE) 
 				{
-					RoleInfoResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<RoleInfoResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(15 ,m, "获取角色"));
+					RoleInfoResp m = ProtobufUtility.DeserializeProtobuf<RoleInfoResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GET_ROLE ,m, "获取角色"));
 					return;
 				}
 
 				if (type == ProtoType.SET_ARM) 
 				{
-					SetRoleArmResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<SetRoleArmResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(17 ,m, "设置兵种"));
+					SetRoleArmResp m = ProtobufUtility.DeserializeProtobuf<SetRoleArmResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.SET_ARM ,m, "设置兵种"));
 					return;
 				}
 				if (type == ProtoType.SET_EQUIP) 
 				{
-					SetEquipResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<SetEquipResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(16 ,m, "设置装备"));
+					SetEquipResp m = ProtobufUtility.DeserializeProtobuf<SetEquipResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.SET_EQUIP ,m, "设置装备"));
 					return;
 				}
 				if (type == ProtoType.GET_EQUIP) 
 				{
-					GetEquipResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetEquipResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(18 ,m, "获取装备"));
+					GetEquipResp m = ProtobufUtility.DeserializeProtobuf<GetEquipResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GET_EQUIP ,m, "获取装备"));
 					return;
 				}
 
 				if (type == ProtoType.GET_FRIENDS) 
 				{
-					GetFriendResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetFriendResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(19 ,m, "获取好友"));
+					GetFriendResp m = ProtobufUtility.DeserializeProtobuf<GetFriendResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GET_FRIENDS ,m, "获取好友"));
 					return;
 				}
 				if (type == ProtoType.ADD_FRIEND) 
 				{
-					AddFriendResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<AddFriendResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(20 ,m, "添加好友"));
+					AddFriendResp m = ProtobufUtility.DeserializeProtobuf<AddFriendResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.ADD_FRIEND ,m, "添加好友"));
 					return;
 				}
 				if (type == ProtoType.DEL_FRIEND) 
 				{
-					RemoveFriendResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<RemoveFriendResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(21 ,m, "删除好友"));
+					RemoveFriendResp m = ProtobufUtility.DeserializeProtobuf<RemoveFriendResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.DEL_FRIEND ,m, "删除好友"));
 					return;
 				}
 				if (type == ProtoType.FIND_FRIEND) 
 				{
-					FindFriendResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<FindFriendResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(22 ,m, "查找好友"));
+					FindFriendResp m = ProtobufUtility.DeserializeProtobuf<FindFriendResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.FIND_FRIEND ,m, "查找好友"));
 					return;
 				}
 				if (type == ProtoType.GET_TEAMS) 
 				{
-					GetTeamResq m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetTeamResq>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(23 ,m, "获取团队"));
+					GetTeamResq m = ProtobufUtility.DeserializeProtobuf<GetTeamResq>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GET_TEAMS ,m, "获取团队"));
 					return;
 				}
 				if (type == ProtoType.CREATE_TEAM) 
 				{
-					CreateTeamResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<CreateTeamResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(26 ,m, "创建团队"));
+					CreateTeamResp m = ProtobufUtility.DeserializeProtobuf<CreateTeamResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.CREATE_TEAM ,m, "创建团队"));
 					return;
 				}
 				if (type == ProtoType.QUIT_TEAM) 
 				{
-					ExitTeamResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<ExitTeamResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(27 ,m, "退出团队"));
+					ExitTeamResp m = ProtobufUtility.DeserializeProtobuf<ExitTeamResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.QUIT_TEAM ,m, "退出团队"));
 					return;
 				}
 				if (type == ProtoType.GET_TEAMUSER) 
 				{
-					GetTeamUserResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetTeamUserResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(28 ,m, "团队玩家"));
+					GetTeamUserResp m = ProtobufUtility.DeserializeProtobuf<GetTeamUserResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GET_TEAMUSER ,m, "团队玩家"));
 					return;
 				}
 				if (type == ProtoType.FIND_TEAM) 
 				{
-					FindTeamResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<FindTeamResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(25 ,m, "查找团队"));
+					FindTeamResp m = ProtobufUtility.DeserializeProtobuf<FindTeamResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.FIND_TEAM ,m, "查找团队"));
 					return;
 				}
 				if (type == ProtoType.GET_TEAMINFO) 
 				{
-					GetTeamInfoResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetTeamInfoResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(24 ,m, "团队信息"));
+					GetTeamInfoResp m = ProtobufUtility.DeserializeProtobuf<GetTeamInfoResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GET_TEAMINFO ,m, "团队信息"));
 					return;
 				}
 				if (type == ProtoType.KICK_TEAMUSER) 
 				{
-					KickTeamUserResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<KickTeamUserResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(30 ,m, "踢出队员"));
+					KickTeamUserResp m = ProtobufUtility.DeserializeProtobuf<KickTeamUserResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.KICK_TEAMUSER ,m, "踢出队员"));
 					return;
 				}
 				if (type == ProtoType.JOIN_TEAM) 
 				{
-					JoinTeamResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<JoinTeamResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(31 ,m, "加入团队"));
+					JoinTeamResp m = ProtobufUtility.DeserializeProtobuf<JoinTeamResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.JOIN_TEAM ,m, "加入团队"));
 					return;
 				}
 
@@ -538,83 +430,48 @@ namespace com.nz.sfs
 				// tell them apart by type code 33 rather than by the text.
 				if (type == ProtoType.GET_USERRANK) 
 				{
-					GetUserListResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetUserListResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(33 ,m, "加入团队"));
+					GetUserListResp m = ProtobufUtility.DeserializeProtobuf<GetUserListResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GET_USERRANK ,m, "加入团队"));
 					return;
 				}
 
 				if (type == ProtoType.GET_LEVEL) 
 				{
-					GetLevelRespMsg m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetLevelRespMsg>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(34 ,m, "获取关卡"));
+					GetLevelRespMsg m = ProtobufUtility.DeserializeProtobuf<GetLevelRespMsg>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GET_LEVEL ,m, "获取关卡"));
 					return;
 				}
 				if (type == ProtoType.GETUSERGAMEINFO) {
-					GetGameUserInfoResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetGameUserInfoResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(61 ,m, "获取玩家游戏基础信息"));
+					GetGameUserInfoResp m = ProtobufUtility.DeserializeProtobuf<GetGameUserInfoResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GETUSERGAMEINFO ,m, "获取玩家游戏基础信息"));
 					return;
 				}
 				if (type == ProtoType.USEDAOJU) {
-					UseDaojuResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<UseDaojuResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(62 ,m, "玩家使用道具"));
+					UseDaojuResp m = ProtobufUtility.DeserializeProtobuf<UseDaojuResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.USEDAOJU ,m, "玩家使用道具"));
 					return;
 				}
 
 
 				if (type == ProtoType.GETSHOPITEMLIST) 
 				{
-					GetShopItemListResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetShopItemListResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(35 ,m, "获取商店物品"));
+					GetShopItemListResp m = ProtobufUtility.DeserializeProtobuf<GetShopItemListResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GETSHOPITEMLIST ,m, "获取商店物品"));
 					return;
 				}
 //判断金币信息
 				if (type == ProtoType.GETUSERMONEY) 
 				{
-					GetUserMoneyResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetUserMoneyResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(36 ,m, "获取玩家金币"));
+					GetUserMoneyResp m = ProtobufUtility.DeserializeProtobuf<GetUserMoneyResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GETUSERMONEY ,m, "获取玩家金币"));
 					return;
 				}
 //gameroom
 
 				if (type == ProtoType.SENDROOMINFO) 
 				{
-					SendGameRoomInfoMsg m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<SendGameRoomInfoMsg>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(37 ,m, "gameroom"));
+					SendGameRoomInfoMsg m = ProtobufUtility.DeserializeProtobuf<SendGameRoomInfoMsg>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.SENDROOMINFO ,m, "gameroom"));
 					return;
 				}
 
@@ -622,93 +479,53 @@ namespace com.nz.sfs
 				// and 64.
 				if (type == ProtoType.GETUSERLUCKYDRAWPVE) 
 				{
-					SetUserLuckyDrawResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<SetUserLuckyDrawResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(63 ,m, "抽奖"));
+					SetUserLuckyDrawResp m = ProtobufUtility.DeserializeProtobuf<SetUserLuckyDrawResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GETUSERLUCKYDRAW_PVE ,m, "抽奖"));
 					return;
 				}
 				if (type == ProtoType.GETUSERLUCKYDRAWPVP) 
 				{
-					UserLuckDrawPVPResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<UserLuckDrawPVPResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(64 ,m, "抽奖"));
+					UserLuckDrawPVPResp m = ProtobufUtility.DeserializeProtobuf<UserLuckDrawPVPResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GETUSERLUCKYDRAW_PVP ,m, "抽奖"));
 					return;
 				}
 				if (type == ProtoType.CHECKORDER) 
 				{
-					CheckOrderResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<CheckOrderResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(38 ,m, "dingdan"));
+					CheckOrderResp m = ProtobufUtility.DeserializeProtobuf<CheckOrderResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.CHECKORDER ,m, "dingdan"));
 					return;
 				}
 				if (type == ProtoType.JIESHUOARM) 
 				{
-					BuyArmResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<BuyArmResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(39 ,m, "jiearm"));
+					BuyArmResp m = ProtobufUtility.DeserializeProtobuf<BuyArmResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.JIESHUOARM ,m, "jiearm"));
 					return;
 				}
 				if (type == ProtoType.USERSHAREAWARD) 
 				{
-					UserShareAwardResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<UserShareAwardResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(40 ,m, "share"));
+					UserShareAwardResp m = ProtobufUtility.DeserializeProtobuf<UserShareAwardResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.USERSHAREAWARD ,m, "share"));
 					return;
 				}
 
 				if (type == ProtoType.PVPOPENFLAG) 
 				{
-					PvpOpenFlagResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<PvpOpenFlagResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(41 ,m, "pvp"));
+					PvpOpenFlagResp m = ProtobufUtility.DeserializeProtobuf<PvpOpenFlagResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.PVPOPENFLAG ,m, "pvp"));
 					return;
 				}
 
 				if (type == ProtoType.UPDATEUSERNAME) 
 				{
-					UpdateUserNameResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<UpdateUserNameResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(42 ,m, "UPDATEUSERNAME"));
+					UpdateUserNameResp m = ProtobufUtility.DeserializeProtobuf<UpdateUserNameResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.UPDATEUSERNAME ,m, "UPDATEUSERNAME"));
 					return;
 				}
 
 				if (type == ProtoType.GETUSERNAME) 
 				{
-					GetUserNameResp m = null;
-					using (MemoryStream stream = new MemoryStream()) {
-						
-						m = ProtobufUtility.DeserializeProtobuf<GetUserNameResp>(data);
-						
-					}
-					EventManager.Instance.Raise (new MServerEventArgs(43 ,m, "GETUSERNAME"));
+					GetUserNameResp m = ProtobufUtility.DeserializeProtobuf<GetUserNameResp>(data);
+					EventManager.Instance.Raise (new MServerEventArgs(MsgType.GETUSERNAME ,m, "GETUSERNAME"));
 					return;
 				}
 				
@@ -720,17 +537,14 @@ namespace com.nz.sfs
 				byte[] data = b.Bytes;
 
 
-				using (MemoryStream stream = new MemoryStream()) {
-					SpeedRespMsg m = null;
-					m = ProtobufUtility.DeserializeProtobuf<SpeedRespMsg>(data);
-				}
+				SpeedRespMsg m = ProtobufUtility.DeserializeProtobuf<SpeedRespMsg>(data);
 				
 				// Elapsed time since sendSpeedTest, for example sent at 10:00:00.000 and handled
 				// at 10:00:00.120 gives 120. It includes the wait until the next Update call, not
 				// just the network time.
 				speed = (long)(System.DateTime.Now - this.sendTime).TotalMilliseconds;
 
-				EventManager.Instance.Raise (new MServerEventArgs(60 ,speed, "测试速度"));
+				EventManager.Instance.Raise (new MServerEventArgs(MsgType.SPEED ,speed, "测试速度"));
 
 			}
 		}
@@ -1456,7 +1270,7 @@ namespace com.nz.sfs
 			else
 			{
 				isLogin = false;
-				EventManager.Instance.Raise (new MServerEventArgs(2 ,false , "房间不存在"));
+				EventManager.Instance.Raise (new MServerEventArgs(MsgType.LOGIN_ERROR ,false , "房间不存在"));
 			}
 		}
 
