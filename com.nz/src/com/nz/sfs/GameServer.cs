@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Sfs2X;
 using Sfs2X.Util;
 using Sfs2X.Core;
@@ -232,7 +231,7 @@ namespace com.nz.sfs
 
         private void onRoomJoin(BaseEvent evt)
         {
-            Room _room = (Room)evt.Params["room"]; ;
+            Room _room = (Room)evt.Params["room"];
         }
         /// <summary>
         /// A failed join clears isLogin even though the login itself worked.
@@ -271,14 +270,14 @@ namespace com.nz.sfs
 
                 // ERRNO is passed on as the join result; the heartbeat starts whatever its value
                 // is.
-                int  ret1 = ret.GetInt("ERRNO");
-                EventManager.Instance.Raise<GServerEventArgs>(new GServerEventArgs(GEvent.GJOINROOM, ret1, "进入房间成功"));
+                int errNo = ret.GetInt("ERRNO");
+                EventManager.Instance.Raise<GServerEventArgs>(new GServerEventArgs(GEvent.GJOINROOM, errNo, "进入房间成功"));
                 runTime();
             }
             else if (cmd == GS.CMD_INIT)
             {
-                ByteArray ba1  = ret.GetByteArray("d");
-                byte[] bytes = ba1.Bytes;
+                ByteArray ba = ret.GetByteArray("d");
+                byte[] bytes = ba.Bytes;
                 com.obsarix.proto.GetGameInfoResp retmsg = ProtobufUtility.DeserializeProtobuf<com.obsarix.proto.GetGameInfoResp>(bytes);
                 // Only type 1 fills gameinfo. With any other type, gameinfo keeps its earlier
                 // value; while it is still null, isReady is not set and nothing is raised.
@@ -321,8 +320,8 @@ namespace com.nz.sfs
             {
                 
 
-                ByteArray ba1 =  ret.GetByteArray("d");
-                byte[] bytes = ba1.Bytes;
+                ByteArray ba = ret.GetByteArray("d");
+                byte[] bytes = ba.Bytes;
                 com.obsarix.proto.GameMsgResp msgs = ProtobufUtility.DeserializeProtobuf<com.obsarix.proto.GameMsgResp>(bytes);
                 // One GMSG event per message in the batch, in the order received.
                 for (int i = 0; i < msgs.msgs.Count; i++)
@@ -341,13 +340,10 @@ namespace com.nz.sfs
             {
 
                 byte r = ret.GetByte("c");
-                ByteArray ba1 = ret.GetByteArray("d");
-                byte[] bytes = ba1.Bytes;
-                using (MemoryStream ms = new MemoryStream())
-                {
-                    // The decoded reply is not used; only the arrival time matters.
-                    com.obsarix.proto.SpeedRespMsg speedmsg = ProtobufUtility.DeserializeProtobuf<com.obsarix.proto.SpeedRespMsg>(bytes);
-                }
+                ByteArray ba = ret.GetByteArray("d");
+                byte[] bytes = ba.Bytes;
+                // The decoded reply is not used; only the arrival time matters.
+                com.obsarix.proto.SpeedRespMsg speedmsg = ProtobufUtility.DeserializeProtobuf<com.obsarix.proto.SpeedRespMsg>(bytes);
                 // Latency uses local wall-clock time against sendTime. If a second probe goes out
                 // before the first reply arrives, the result is measured from the later send.
                 TimeSpan timeSpan = DateTime.Now.Subtract(sendTime);
