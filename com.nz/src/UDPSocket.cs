@@ -57,15 +57,14 @@ public class UDPSocket
             thread = null;
         }
 
-        IPEndPoint ip = new IPEndPoint(IPAddress.Parse(this.ip), this.port);
+        IPEndPoint endPoint = new IPEndPoint(IPAddress.Parse(this.ip), this.port);
         clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
         stop = false;
-        byte[] bytes = new byte[1024];
 
         //发送信息
         string str = "LOGA:" + type + ":" + name + ":" + Func.MD5Hashing(pwd);
-        bytes = Encoding.ASCII.GetBytes(str);
-        clientSocket.SendTo(bytes, bytes.Length, SocketFlags.None, ip);
+        byte[] bytes = Encoding.ASCII.GetBytes(str);
+        clientSocket.SendTo(bytes, bytes.Length, SocketFlags.None, endPoint);
         createReceiveThread();
     }
 
@@ -77,12 +76,12 @@ public class UDPSocket
 
     private void createReceiveThread()
     {
-        this.thread = new Thread(new ThreadStart(ReceiveSorket));
+        this.thread = new Thread(new ThreadStart(ReceiveSocket));
         this.thread.IsBackground = true;
         this.thread.Start();
     }
 
-    private void ReceiveSorket()
+    private void ReceiveSocket()
     {
         while (!stop)
         {
