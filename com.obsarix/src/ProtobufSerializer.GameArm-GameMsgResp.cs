@@ -10,7 +10,7 @@ namespace com.obsarix {
 		/// absent from the stream keep their prior or default values, and the last occurrence of a
 		/// repeated scalar field wins.
 		/// </summary>
-		private static global::com.obsarix.proto.GameArm Read(global::com.obsarix.proto.GameArm _, ProtoReader source) {
+		private static global::com.obsarix.proto.GameArm Read(global::com.obsarix.proto.GameArm instance, ProtoReader source) {
 			int fieldNumber;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
@@ -19,123 +19,123 @@ namespace com.obsarix {
 						// The instance is created only when the first field arrives. NoteObject
 						// registers it with the reader before any value is read, so the reader
 						// tracks this object rather than a later copy.
-						if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.id = tmp;
+						instance.id = tmp;
 						break;
 					}
 					case 2: {
 						string tmp = default(string);
-						if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadString();
 						// A null string leaves the existing name untouched instead of clearing it.
-						if (tmp != null) _.name = tmp;
+						if (tmp != null) instance.name = tmp;
 						break;
 					}
 					case 3: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.speed = tmp;
+						instance.speed = tmp;
 						break;
 					}
 					case 4: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.bnum = tmp;
+						instance.bnum = tmp;
 						break;
 					}
 					case 5: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.bmaxnum = tmp;
+						instance.bmaxnum = tmp;
 						break;
 					}
 					case 6: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.capnum = tmp;
+						instance.capnum = tmp;
 						break;
 					}
 					case 7: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.initpow = tmp;
+						instance.initpow = tmp;
 						break;
 					}
 					case 8: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.maxpow = tmp;
+						instance.maxpow = tmp;
 						break;
 					}
 					case 9: {
 						string tmp = default(string);
-						if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadString();
-						if (tmp != null) _.pic = tmp;
+						if (tmp != null) instance.pic = tmp;
 						break;
 					}
 					case 10: {
 						string tmp = default(string);
-						if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadString();
-						if (tmp != null) _.desc = tmp;
+						if (tmp != null) instance.desc = tmp;
 						break;
 					}
 					case 11: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.money = tmp;
+						instance.money = tmp;
 						break;
 					}
 					default: {
-						if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						// Unrecognised field numbers are stored on the object rather than skipped.
 						// A Write that appends the extension data can then emit them again, so
 						// newer fields survive a round trip.
-						source.AppendExtensionData(_);
+						source.AppendExtensionData(instance);
 						break;
 					}
 				}
 			}
 			// An empty message with no fields still yields a new instance, so this method never
 			// returns null.
-			if (_ == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); _ = obj; }
-			return _;
+			if (instance == null) { global::com.obsarix.proto.GameArm obj = new global::com.obsarix.proto.GameArm(); ProtoReader.NoteObject(obj, source); instance = obj; }
+			return instance;
 		}
 		/// <summary>
 		/// Writes every known field in ascending field-number order. Int fields are always written,
 		/// even when zero, so a zero is sent explicitly on the wire. Null strings and null lists
 		/// are omitted.
 		/// </summary>
-		private static void Write(global::com.obsarix.proto.GameInfo1Msg _, ProtoWriter dest) {
+		private static void Write(global::com.obsarix.proto.GameInfo1Msg instance, ProtoWriter dest) {
 			// Only the exact type is accepted. Fields added by a subclass have no field numbers
 			// here and would be silently lost, so a subtype throws instead.
-			if (_.GetType() != typeof(global::com.obsarix.proto.GameInfo1Msg)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obsarix.proto.GameInfo1Msg), _.GetType());
+			if (instance.GetType() != typeof(global::com.obsarix.proto.GameInfo1Msg)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obsarix.proto.GameInfo1Msg), instance.GetType());
 			{
 				int value = default(int);
-				value = _.uid;
+				value = instance.uid;
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			// A null name writes no field at all. A reader merging into an existing object then
 			// keeps that object's old name.
-			if (_.name != null) {
+			if (instance.name != null) {
 				string value = default(string);
-				value = _.name;
+				value = instance.name;
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.arm;
+				value = instance.arm;
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				// Negative ints are varint-encoded as 64-bit two's complement. For example, -1
 				// takes 10 bytes, while 1 takes a single byte.
@@ -143,61 +143,61 @@ namespace com.obsarix {
 			}
 			{
 				int value = default(int);
-				value = _.team;
+				value = instance.team;
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.pos;
+				value = instance.pos;
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.speed;
+				value = instance.speed;
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.bnum;
+				value = instance.bnum;
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.pow;
+				value = instance.pow;
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.sex;
+				value = instance.sex;
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.capnum;
+				value = instance.capnum;
 				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
-			if (_.mapID != null) {
+			if (instance.mapID != null) {
 				string value = default(string);
-				value = _.mapID;
+				value = instance.mapID;
 				ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.playerNum;
+				value = instance.playerNum;
 				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				long value = default(long);
-				value = _.roomCreateTime;
+				value = instance.roomCreateTime;
 				ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 				// Uses a 64-bit varint, so values above the int range round-trip intact. A 32-bit
 				// read on the other side would not keep them.
@@ -205,17 +205,17 @@ namespace com.obsarix {
 			}
 			{
 				int value = default(int);
-				value = _.nodeNum;
+				value = instance.nodeNum;
 				ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			// Each element becomes its own length-delimited field-15 record, and no packed form is
 			// used. A null list and an empty list both write nothing, so a reader cannot tell them
 			// apart.
-			if (_.users != null) {
+			if (instance.users != null) {
 				{
 					List<global::com.obsarix.proto.UserInfo> value = default(List<global::com.obsarix.proto.UserInfo>);
-					value = _.users;
+					value = instance.users;
 					foreach (global::com.obsarix.proto.UserInfo val in value)
 					{
 						// For example, the tag for field 15 with wire type 2 is (15 << 3) | 2 =
@@ -231,32 +231,32 @@ namespace com.obsarix {
 			}
 			{
 				int value = default(int);
-				value = _.equip1;
+				value = instance.equip1;
 				ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.equip2;
+				value = instance.equip2;
 				ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.equip3;
+				value = instance.equip3;
 				ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.fightlife;
+				value = instance.fightlife;
 				ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
-			if (_.daojus != null) {
+			if (instance.daojus != null) {
 				{
 					List<global::com.obsarix.proto.ItemInfo> value = default(List<global::com.obsarix.proto.ItemInfo>);
-					value = _.daojus;
+					value = instance.daojus;
 					foreach (global::com.obsarix.proto.ItemInfo val in value)
 					{
 						ProtoWriter.WriteFieldHeader(20, WireType.String, dest);
@@ -266,10 +266,10 @@ namespace com.obsarix {
 					}
 				}
 			}
-			if (_.nodes != null) {
+			if (instance.nodes != null) {
 				{
 					List<global::com.obsarix.proto.NodeInfo> value = default(List<global::com.obsarix.proto.NodeInfo>);
-					value = _.nodes;
+					value = instance.nodes;
 					foreach (global::com.obsarix.proto.NodeInfo val in value)
 					{
 						// Tag (21 << 3) | 2 = 170 is encoded as a two-byte varint.
@@ -282,120 +282,120 @@ namespace com.obsarix {
 			}
 			// Extension data kept from an earlier Read is written after all known fields. Field
 			// order within the message is therefore not fully ascending when such data exists.
-			ProtoWriter.AppendExtensionData(_, dest);
+			ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		/// <summary>
 		/// Reads a GameInfo1Msg with the same merge rules as GameArm. List fields append to any
 		/// list already present rather than replacing it.
 		/// </summary>
-		private static global::com.obsarix.proto.GameInfo1Msg Read(global::com.obsarix.proto.GameInfo1Msg _, ProtoReader source) {
+		private static global::com.obsarix.proto.GameInfo1Msg Read(global::com.obsarix.proto.GameInfo1Msg instance, ProtoReader source) {
 			int fieldNumber;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.uid = tmp;
+						instance.uid = tmp;
 						break;
 					}
 					case 2: {
 						string tmp = default(string);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadString();
-						if (tmp != null) _.name = tmp;
+						if (tmp != null) instance.name = tmp;
 						break;
 					}
 					case 3: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.arm = tmp;
+						instance.arm = tmp;
 						break;
 					}
 					case 4: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.team = tmp;
+						instance.team = tmp;
 						break;
 					}
 					case 5: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.pos = tmp;
+						instance.pos = tmp;
 						break;
 					}
 					case 6: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.speed = tmp;
+						instance.speed = tmp;
 						break;
 					}
 					case 7: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.bnum = tmp;
+						instance.bnum = tmp;
 						break;
 					}
 					case 8: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.pow = tmp;
+						instance.pow = tmp;
 						break;
 					}
 					case 9: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.sex = tmp;
+						instance.sex = tmp;
 						break;
 					}
 					case 10: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.capnum = tmp;
+						instance.capnum = tmp;
 						break;
 					}
 					case 11: {
 						string tmp = default(string);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadString();
-						if (tmp != null) _.mapID = tmp;
+						if (tmp != null) instance.mapID = tmp;
 						break;
 					}
 					case 12: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.playerNum = tmp;
+						instance.playerNum = tmp;
 						break;
 					}
 					case 13: {
 						long tmp = default(long);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt64();
-						_.roomCreateTime = tmp;
+						instance.roomCreateTime = tmp;
 						break;
 					}
 					case 14: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.nodeNum = tmp;
+						instance.nodeNum = tmp;
 						break;
 					}
 					// Entered on the first field-15 header. The header has already been consumed,
 					// so the do/while reads that element before checking for more.
 					case 15: {
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						List<global::com.obsarix.proto.UserInfo> tmp = default(List<global::com.obsarix.proto.UserInfo>);
-						tmp = _.users;
+						tmp = instance.users;
 						if (tmp == null) tmp = new List<global::com.obsarix.proto.UserInfo>();
 						// fieldNumber is reused as the number to match in the loop below. The
 						// outer loop reads a fresh header on every pass, so overwriting it here is
@@ -419,38 +419,38 @@ namespace com.obsarix {
 					}
 					case 16: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.equip1 = tmp;
+						instance.equip1 = tmp;
 						break;
 					}
 					case 17: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.equip2 = tmp;
+						instance.equip2 = tmp;
 						break;
 					}
 					case 18: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.equip3 = tmp;
+						instance.equip3 = tmp;
 						break;
 					}
 					case 19: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.fightlife = tmp;
+						instance.fightlife = tmp;
 						break;
 					}
 					case 20: {
 						// Items are read the same way as users: one length-delimited record per
 						// element, collected in order of arrival.
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						List<global::com.obsarix.proto.ItemInfo> tmp = default(List<global::com.obsarix.proto.ItemInfo>);
-						tmp = _.daojus;
+						tmp = instance.daojus;
 						if (tmp == null) tmp = new List<global::com.obsarix.proto.ItemInfo>();
 						fieldNumber = source.FieldNumber;
 						do {
@@ -464,9 +464,9 @@ namespace com.obsarix {
 						break;
 					}
 					case 21: {
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						List<global::com.obsarix.proto.NodeInfo> tmp = default(List<global::com.obsarix.proto.NodeInfo>);
-						tmp = _.nodes;
+						tmp = instance.nodes;
 						if (tmp == null) tmp = new List<global::com.obsarix.proto.NodeInfo>();
 						// The same run-collection pattern applies to nodes. A run of three
 						// consecutive field-21 records takes one pass through this case and adds
@@ -483,190 +483,190 @@ namespace com.obsarix {
 						break;
 					}
 					default: {
-						if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
-						source.AppendExtensionData(_);
+						if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
+						source.AppendExtensionData(instance);
 						break;
 					}
 				}
 			}
-			if (_ == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); _ = obj; }
-			return _;
+			if (instance == null) { global::com.obsarix.proto.GameInfo1Msg obj = new global::com.obsarix.proto.GameInfo1Msg(); ProtoReader.NoteObject(obj, source); instance = obj; }
+			return instance;
 		}
 		/// <summary>
 		/// Writes a GameItem. The ints price through istime are always written, and null name, desc
 		/// and pic are omitted.
 		/// </summary>
-		private static void Write(global::com.obsarix.proto.GameItem _, ProtoWriter dest) {
+		private static void Write(global::com.obsarix.proto.GameItem instance, ProtoWriter dest) {
 			// The exact-type check has the same reason as in the GameInfo1Msg writer: subtype
 			// fields would otherwise be dropped without notice.
-			if (_.GetType() != typeof(global::com.obsarix.proto.GameItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obsarix.proto.GameItem), _.GetType());
+			if (instance.GetType() != typeof(global::com.obsarix.proto.GameItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obsarix.proto.GameItem), instance.GetType());
 			{
 				int value = default(int);
-				value = _.iid;
+				value = instance.iid;
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
-			if (_.name != null) {
+			if (instance.name != null) {
 				string value = default(string);
-				value = _.name;
+				value = instance.name;
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(value, dest);
 			}
-			if (_.desc != null) {
+			if (instance.desc != null) {
 				string value = default(string);
-				value = _.desc;
+				value = instance.desc;
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(value, dest);
 			}
-			if (_.pic != null) {
+			if (instance.pic != null) {
 				string value = default(string);
-				value = _.pic;
+				value = instance.pic;
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.price;
+				value = instance.price;
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.cointype;
+				value = instance.cointype;
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.shop;
+				value = instance.shop;
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.fight;
+				value = instance.fight;
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.isequip;
+				value = instance.isequip;
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				int value = default(int);
-				value = _.istime;
+				value = instance.istime;
 				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
-			ProtoWriter.AppendExtensionData(_, dest);
+			ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		/// <summary>
 		/// Reads a GameItem. Strings only overwrite when non-null, and unknown fields go to
 		/// extension data for the next Write.
 		/// </summary>
-		private static global::com.obsarix.proto.GameItem Read(global::com.obsarix.proto.GameItem _, ProtoReader source) {
+		private static global::com.obsarix.proto.GameItem Read(global::com.obsarix.proto.GameItem instance, ProtoReader source) {
 			int fieldNumber;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.iid = tmp;
+						instance.iid = tmp;
 						break;
 					}
 					case 2: {
 						string tmp = default(string);
-						if (_ == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadString();
-						if (tmp != null) _.name = tmp;
+						if (tmp != null) instance.name = tmp;
 						break;
 					}
 					case 3: {
 						string tmp = default(string);
-						if (_ == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadString();
-						if (tmp != null) _.desc = tmp;
+						if (tmp != null) instance.desc = tmp;
 						break;
 					}
 					case 4: {
 						string tmp = default(string);
-						if (_ == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadString();
-						if (tmp != null) _.pic = tmp;
+						if (tmp != null) instance.pic = tmp;
 						break;
 					}
 					case 5: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.price = tmp;
+						instance.price = tmp;
 						break;
 					}
 					case 6: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.cointype = tmp;
+						instance.cointype = tmp;
 						break;
 					}
 					case 7: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.shop = tmp;
+						instance.shop = tmp;
 						break;
 					}
 					case 8: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.fight = tmp;
+						instance.fight = tmp;
 						break;
 					}
 					case 9: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.isequip = tmp;
+						instance.isequip = tmp;
 						break;
 					}
 					case 10: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.istime = tmp;
+						instance.istime = tmp;
 						break;
 					}
 					default: {
-						if (_ == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); _ = obj; }
-						source.AppendExtensionData(_);
+						if (instance == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); instance = obj; }
+						source.AppendExtensionData(instance);
 						break;
 					}
 				}
 			}
-			if (_ == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); _ = obj; }
-			return _;
+			if (instance == null) { global::com.obsarix.proto.GameItem obj = new global::com.obsarix.proto.GameItem(); ProtoReader.NoteObject(obj, source); instance = obj; }
+			return instance;
 		}
 		/// <summary>
 		/// Writes num as given. It is not computed from msgs, so the writer does not enforce any
 		/// agreement between the count and the list length.
 		/// </summary>
-		private static void Write(global::com.obsarix.proto.GameMsgResp _, ProtoWriter dest) {
-			if (_.GetType() != typeof(global::com.obsarix.proto.GameMsgResp)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obsarix.proto.GameMsgResp), _.GetType());
+		private static void Write(global::com.obsarix.proto.GameMsgResp instance, ProtoWriter dest) {
+			if (instance.GetType() != typeof(global::com.obsarix.proto.GameMsgResp)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obsarix.proto.GameMsgResp), instance.GetType());
 			{
 				int value = default(int);
-				value = _.num;
+				value = instance.num;
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			// A null msgs writes no field-2 records, which reads back the same as an empty list.
-			if (_.msgs != null) {
+			if (instance.msgs != null) {
 				{
 					List<global::com.obsarix.proto.MsgInfo> value = default(List<global::com.obsarix.proto.MsgInfo>);
-					value = _.msgs;
+					value = instance.msgs;
 					foreach (global::com.obsarix.proto.MsgInfo val in value)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -678,26 +678,26 @@ namespace com.obsarix {
 					}
 				}
 			}
-			ProtoWriter.AppendExtensionData(_, dest);
+			ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		/// <summary>
 		/// Reads a GameMsgResp. Messages are added in stream order, and num is taken as sent.
 		/// </summary>
-		private static global::com.obsarix.proto.GameMsgResp Read(global::com.obsarix.proto.GameMsgResp _, ProtoReader source) {
+		private static global::com.obsarix.proto.GameMsgResp Read(global::com.obsarix.proto.GameMsgResp instance, ProtoReader source) {
 			int fieldNumber;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
 						int tmp = default(int);
-						if (_ == null) { global::com.obsarix.proto.GameMsgResp obj = new global::com.obsarix.proto.GameMsgResp(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameMsgResp obj = new global::com.obsarix.proto.GameMsgResp(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						tmp = source.ReadInt32();
-						_.num = tmp;
+						instance.num = tmp;
 						break;
 					}
 					case 2: {
-						if (_ == null) { global::com.obsarix.proto.GameMsgResp obj = new global::com.obsarix.proto.GameMsgResp(); ProtoReader.NoteObject(obj, source); _ = obj; }
+						if (instance == null) { global::com.obsarix.proto.GameMsgResp obj = new global::com.obsarix.proto.GameMsgResp(); ProtoReader.NoteObject(obj, source); instance = obj; }
 						List<global::com.obsarix.proto.MsgInfo> tmp = default(List<global::com.obsarix.proto.MsgInfo>);
-						tmp = _.msgs;
+						tmp = instance.msgs;
 						if (tmp == null) tmp = new List<global::com.obsarix.proto.MsgInfo>();
 						// Consecutive field-2 headers are read in one pass. A different header
 						// ends the run and returns control to the switch.
@@ -715,15 +715,15 @@ namespace com.obsarix {
 						break;
 					}
 					default: {
-						if (_ == null) { global::com.obsarix.proto.GameMsgResp obj = new global::com.obsarix.proto.GameMsgResp(); ProtoReader.NoteObject(obj, source); _ = obj; }
-						source.AppendExtensionData(_);
+						if (instance == null) { global::com.obsarix.proto.GameMsgResp obj = new global::com.obsarix.proto.GameMsgResp(); ProtoReader.NoteObject(obj, source); instance = obj; }
+						source.AppendExtensionData(instance);
 						break;
 					}
 				}
 			}
 			// A response with no fields returns an instance whose num is zero.
-			if (_ == null) { global::com.obsarix.proto.GameMsgResp obj = new global::com.obsarix.proto.GameMsgResp(); ProtoReader.NoteObject(obj, source); _ = obj; }
-			return _;
+			if (instance == null) { global::com.obsarix.proto.GameMsgResp obj = new global::com.obsarix.proto.GameMsgResp(); ProtoReader.NoteObject(obj, source); instance = obj; }
+			return instance;
 		}
 	}
 }
