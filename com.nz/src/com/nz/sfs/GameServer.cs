@@ -20,7 +20,7 @@ namespace com.nz.sfs
     public class GameServer
     {
         /// <summary>
-        /// Not used by the shown code; replies go out as GServerEventArgs events.
+        /// Not used in this library; replies go out as GServerEventArgs events.
         /// </summary>
         public delegate void OnCallBack(int type, System.Object arg);
         public SmartFox sfs;
